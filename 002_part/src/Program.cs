@@ -26,12 +26,12 @@ namespace FingerGameCSharp
                         {
                             if(eHand == 'l' && p2l != 5)
                             {
-                                p2l += p1l;
+                                p2l = Math.Min(p2l + p1l, 5);
                                 turn = 1;
                             }
                             else if(eHand == 'r' && p2r != 5)
                             {
-                                p2r += p1l;
+                                p2r = Math.Min(p2r + p1l, 5);
                                 turn = 1;
                             }
                             else
@@ -50,12 +50,12 @@ namespace FingerGameCSharp
                         {
                             if(eHand == 'l' && p2l != 5)
                             {
-                                p2l += p1r;
+                                p2l = Math.Min(p2l + p1r, 5);
                                 turn = 1;
                             }
                             else if(eHand == 'r' && p2r != 5)
                             {
-                                p2r += p1r;
+                                p2r = Math.Min(p2r + p1r, 5);
                                 turn = 1;
                             }
                             else
@@ -81,12 +81,12 @@ namespace FingerGameCSharp
                         {
                             if(eHand == 'l' && p1l != 5)
                             {
-                                p1l += p2l;
+                                p1l = Math.Min(p1l + p2l, 5);
                                 turn = 0;
                             }
                             else if(eHand == 'r' && p1r != 5)
                             {
-                                p1r += p2l;
+                                p1r = Math.Min(p1r + p2l, 5);
                                 turn = 0;
                             }
                             else
@@ -105,12 +105,12 @@ namespace FingerGameCSharp
                         {
                             if(eHand == 'l' && p1l != 5)
                             {
-                                p1l += p2r;
+                                p1l = Math.Min(p1l + p2r, 5);
                                 turn = 0;
                             }
                             else if(eHand == 'r' && p1r != 5)
                             {
-                                p1r += p2r;
+                                p1r = Math.Min(p1r + p2r, 5);
                                 turn = 0;
                             }
                             else
