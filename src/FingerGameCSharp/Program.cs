@@ -8,7 +8,7 @@ namespace FingerGameCSharp
         {
             int p1l = 1, p1r = 1, p2l = 1, p2r = 1, turn = 0;
 
-            while(1 == 1)
+            while(true)
             {
                 if(turn == 0) Console.WriteLine(String.Format("{0}   {1}\r\n-----\r\n{2} * {3}\r\n", p2l, p2r, p1l, p1r));
                 else Console.WriteLine(String.Format("{0} * {1}\r\n-----\r\n{2}   {3}\r\n", p2l, p2r, p1l, p1r));
